@@ -28,7 +28,7 @@ public class waypoint : MonoBehaviour {
         }
     }
 
-    public virtual void FixUpdate() {
+    public virtual void FixedUpdate() {
         float distancia2 = Vector3.Distance(punto[puntosiguiente].position, transform.position);
         if (distancia2 >= distancia) {
             transform.LookAt(punto[puntosiguiente]);
