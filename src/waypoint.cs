@@ -29,8 +29,7 @@ public class waypoint : MonoBehaviour {
     }
 
     public virtual void FixedUpdate() {
-        float distancia2 = Vector3.Distance(punto[puntosiguiente].position, transform.position);
-        if (distancia2 >= distancia) {
+        if (Vector3.Distance(punto[puntosiguiente].position, transform.position) >= distancia) {
             transform.LookAt(punto[puntosiguiente]);
             // Multiplying by deltaTime makes velocidad units per second: at 5 with a 0.02 s frame
             // the object moves 0.1 units.
